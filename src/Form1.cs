@@ -16,17 +16,18 @@ namespace BootCount
             RegistryKey Registro = Registry.LocalMachine;
             // The key under HKEY_LOCAL_MACHINE is opened writable; if "Comm" is absent, OpenSubKey
             // returns null.
-            Registro = Registro.OpenSubKey("Comm", true);
-            // If BootCount is absent, GetValue returns null and ToString throws.
-            MessageBox.Show("Il dispositivo è stato riavviato:\n" + Registro.GetValue("BootCount").ToString() + " volte", "Boot Count");
+            using (Registro = Registro.OpenSubKey("Comm", true))
+                // If "Comm" or BootCount is absent, the count shows as 0.
+                MessageBox.Show("Il dispositivo è stato riavviato:\n" + (Registro?.GetValue("BootCount") ?? 0).ToString() + " volte", "Boot Count");
         }
 
         private void BottoneAzzera_Click(object sender, EventArgs e)
         {
             RegistryKey Registro = Registry.LocalMachine;
-            Registro = Registro.OpenSubKey("Comm", true);
-            // Stores zero as a DWord, so the value keeps a 32-bit integer type.
-            Registro.SetValue("BootCount", 0, RegistryValueKind.DWord);
+            // Creates "Comm" if absent; closing the key writes the value out at once.
+            using (Registro = Registro.CreateSubKey("Comm"))
+                // Stores zero as a DWord, so the value keeps a 32-bit integer type.
+                Registro.SetValue("BootCount", 0, RegistryValueKind.DWord);
             MessageBox.Show("Numero Azzerato", "Boot Count");
         }
     }
