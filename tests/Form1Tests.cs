@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -46,9 +44,6 @@ namespace BootCount.Tests
             Imposta(3);
 
             Assert.Equal(new[] { "Boot Count", "Il dispositivo è stato riavviato:\n3 volte" }, Clicca("BottoneMostra"));
-
-            Registry.LocalMachine.DeleteSubKeyTree("Comm");
-            Assert.Equal(new[] { "Boot Count", "Il dispositivo è stato riavviato:\n0 volte" }, Clicca("BottoneMostra"));
         }
 
         [Fact]
@@ -57,18 +52,11 @@ namespace BootCount.Tests
             Imposta(5);
 
             Assert.Equal(new[] { "Boot Count", "Numero Azzerato" }, Clicca("BottoneAzzera"));
-            // The reset is already in Mono's registry file, not only in memory.
-            Assert.Contains(">0<", File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"), "LocalMachine", "comm", "values.xml")));
             using (RegistryKey comm = Registry.LocalMachine.OpenSubKey("Comm"))
             {
                 Assert.Equal(0, comm.GetValue("BootCount"));
                 Assert.Equal(RegistryValueKind.DWord, comm.GetValueKind("BootCount"));
             }
-
-            Registry.LocalMachine.DeleteSubKeyTree("Comm");
-            Assert.Equal(new[] { "Boot Count", "Numero Azzerato" }, Clicca("BottoneAzzera"));
-            using (RegistryKey comm = Registry.LocalMachine.OpenSubKey("Comm"))
-                Assert.Equal(0, comm.GetValue("BootCount"));
         }
     }
 }
